@@ -14,7 +14,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls.Generic { }
 namespace Peldevio.ApplicationFramework.Controls.Script.Expressions { }
 namespace Peldevio.ApplicationFramework.DataEntities { }
 namespace Peldevio.ApplicationFramework.DataSourceInterop { }
-namespace Peldevio.ApplicationFramework.Managers { }
 namespace Peldevio.ApplicationFramework.Tools.DatabaseManager { }
 namespace Peldevio.ApplicationFramework.Tools.Drawing { }
 namespace Peldevio.ApplicationFramework.Tools.Localization { }
