@@ -1,4 +1,5 @@
-// Stand-in for the Peldevio application framework, which the host runtime supplies.
+// Stand-in for the Peldevio application framework, which the host runtime supplies; ScreenManager
+// stands in for the host's screen manager.
 namespace Peldevio.ApplicationFramework.Common.Service
 {
     using System;
