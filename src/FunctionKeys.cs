@@ -2062,15 +2062,18 @@ namespace Peldevio.ApplicationFramework.Generated
                 }
                 
                 /// <summary>
-                /// Runs the base teardown first, then disposes the container, which disposes the
-                /// components it holds. The five contexts were not built with the container.
+                /// Runs the base teardown first, then, when disposing, disposes the container, which
+                /// disposes the components it holds. The five contexts were not built with the container.
                 /// </summary>
                 protected override void Dispose(bool disposing)
                 {
                     base.Dispose(disposing);
-                    // components is set on the first line of InitializeObjectCreations, which the
-                    // constructor reaches before anything else.
-                    components.Dispose();
+                    // The finalizer (disposing false) leaves the managed keys alone, and components is
+                    // null when construction failed before InitializeObjectCreations set it.
+                    if (disposing && components != null)
+                    {
+                        components.Dispose();
+                    }
                 }
                 
                 /// <summary>

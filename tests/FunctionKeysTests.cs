@@ -30,17 +30,28 @@ namespace Peldevio.ApplicationFramework.Generated.Tests
         }
 
         [Fact]
-        public void DisposeDisposesEveryKey()
+        public void DisposeDisposesEveryKeyAndTheFinalizerNone()
         {
-            FunctionKeys functionKeys = new FunctionKeys();
+            FinalizedFunctionKeys functionKeys = new FinalizedFunctionKeys();
             List<FunctionKey> keys = functionKeys.GlobalFunctionKeys.Concat(functionKeys.LocalFunctionKeys.SelectMany(context => context.FunctionKeys)).ToList();
             HashSet<object> disposed = new HashSet<object>();
             keys.ForEach(key => key.Disposed += (sender, e) => disposed.Add(sender));
+
+            functionKeys.DisposeAsTheFinalizerDoes();
+            Assert.Empty(disposed);
 
             functionKeys.Dispose();
 
             Assert.Equal(144, keys.Distinct().Count());
             Assert.True(disposed.SetEquals(keys));
+        }
+
+        private class FinalizedFunctionKeys : FunctionKeys
+        {
+            public void DisposeAsTheFinalizerDoes()
+            {
+                this.Dispose(false);
+            }
         }
     }
 }
