@@ -3200,7 +3200,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 private void ApplyLanguageInternal()
                 {
-                    MultiLanguageResourceManager __FormResourceManager = new MultiLanguageResourceManager(typeof(FunctionKeys));
+                    new MultiLanguageResourceManager(typeof(FunctionKeys));
                 }
 
                 /// <summary>
